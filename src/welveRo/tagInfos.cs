@@ -32,7 +32,6 @@ namespace welveRo
 
                     connection.Open();
                     adapter.Fill(tagTable);
-                    connection.Close();
                     // Runs only after Fill succeeds; CreateDirectory does nothing if the folder
                     // already exists.
                     System.IO.Directory.CreateDirectory(Strings.StringDecoder.besRvK4K1d(unchecked(-1773404407 - -1842058319) ^ 68651958));
@@ -41,6 +40,10 @@ namespace welveRo
             catch (Exception ex)
             {
                 MessageBox.Show(Strings.StringDecoder.besRvK4K1d(1697288926 ^ 1697287124) + ex.Message, Strings.StringDecoder.besRvK4K1d(unchecked(-(-33240817)) ^ 33238895), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            finally
+            {
+                connection.Close();
             }
         }
 
