@@ -18,7 +18,7 @@ namespace DelegateBinding
                 // Field token plus 0x06000000 gives the method token, e.g. 0x04000005 + 0x06000000
                 // = 0x0A000005, a MemberRef token.
                 MethodInfo method = (MethodInfo)assemblyModule.ResolveMethod(field.MetadataToken + 0x06000000);
-                field.SetValue(null, (MulticastDelegate)Delegate.CreateDelegate(t, method));
+                field.SetValue(null, Delegate.CreateDelegate(t, method));
             }
         }
         public MetadataDelegateBinder()
