@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using welveRo;
 using Xunit;
 
-public class JobTests
+public class TagTableTests
 {
     // Runs the action while a timer notes the open forms and closes each modal one, the error box.
     private static List<Form> FormsOpenDuring(Action action)
